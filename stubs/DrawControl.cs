@@ -1,6 +1,6 @@
 // Stand-in for the drawing ActiveX control, which can't run here. Calls made through _DUCCDraw
 // reach it by the called member's DispId, as they reach the control's IDispatch, and it answers
-// the members that the example calls; any other DispId throws.
+// the members that the example and the tests call; any other DispId throws.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -17,6 +17,7 @@ namespace Stubs
 		{
 			public int Left, Top, Right, Bottom;
 			public string Caption;
+			public readonly Dictionary<int, int> UintProps = new Dictionary<int, int>();
 		}
 
 		private readonly Dictionary<int, Shape> m_Shapes = new Dictionary<int, Shape>();
@@ -50,6 +51,9 @@ namespace Stubs
 				case 128: // GetCompsCount
 					result = m_Shapes.Count;
 					break;
+				case 168: // ChangeSingleShapeUINTProp
+					m_Shapes[(int)args[0]].UintProps[(int)args[2]] = (int)args[1];
+					break;
 				case 185: // MoveShape
 					Shape moved = m_Shapes[(int)args[0]];
 					moved.Left += (int)args[1];
@@ -65,6 +69,9 @@ namespace Stubs
 							result = shape.Key;
 							break;
 						}
+					break;
+				case 310: // GetShapeUINTProp
+					result = m_Shapes[(int)args[0]].UintProps[(int)args[1]];
 					break;
 				case 318: // GetBoundXPos
 					result = m_Shapes[(int)args[0]].Left;

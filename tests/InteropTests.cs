@@ -108,6 +108,9 @@ namespace Tests
 			draw.MoveShape(box, 5, 5);
 			Assert.Equal(15, draw.GetBoundXPos(box));
 			Assert.Equal(100, draw.GetBoundWidth(box));
+
+			draw.ChangeSingleShapeUINTProp(box, 40000, 7);
+			Assert.Equal(40000, draw.GetShapeUINTProp(box, 7));
 		}
 	}
 }

@@ -773,13 +773,9 @@ namespace GarsaRex
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		void ChangeModelColorProp([In] int crValue, [In] int nPropID);
 
-		/// <summary>
-		/// This is the one member of the family whose nPropID is a short rather than an int. IDs
-		/// above 32767 cannot be passed through it.
-		/// </summary>
 		[DispId(164)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		void ChangeModelDWordProp([In] int dwValue, [In] short nPropID);
+		void ChangeModelDWordProp([In] int dwValue, [In] int nPropID);
 
 		/// <summary>
 		/// shape is the int handle returned by an Add, Find or Get member. The ChangeSingleShape...
@@ -1403,7 +1399,7 @@ namespace GarsaRex
 
 		[DispId(310)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		short GetShapeUINTProp([In] int shape, [In] int nPropID);
+		int GetShapeUINTProp([In] int shape, [In] int nPropID);
 
 		[DispId(311)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -1698,9 +1694,7 @@ namespace GarsaRex
 		void EnableToolboxEditProp([In] bool bEnable);
 
 		/// <summary>
-		/// These four convert between device and logical coordinates on one axis each. FOLPtoDPX
-		/// takes a short, unlike its three siblings, so logical x values outside -32768..32767
-		/// cannot be converted through it.
+		/// These four convert between device and logical coordinates on one axis each.
 		/// </summary>
 		[DispId(377)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -1712,7 +1706,7 @@ namespace GarsaRex
 
 		[DispId(379)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int FOLPtoDPX([In] short xInput);
+		int FOLPtoDPX([In] int xInput);
 
 		[DispId(380)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -1816,14 +1810,9 @@ namespace GarsaRex
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		DateTime GetModelDateTimeProp([In] int nPropID);
 
-		/// <summary>
-		/// nPropID is declared as a float here, unlike every other property getter. A whole-number
-		/// ID is converted to float before the call, and ints above 16777216 lose precision in that
-		/// conversion.
-		/// </summary>
 		[DispId(404)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int GetModelColorProp([In] float nPropID);
+		int GetModelColorProp([In] int nPropID);
 
 		[DispId(405)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
