@@ -16,13 +16,11 @@ namespace VelvaTro
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint pCP = null;
 			// Identifies the event interface whose connection point is requested from the control.
-			Guid g = new System.Guid(new byte[]{133,031,120,014,064,131,086,064,187,182,174,181,57,094,53,195});
+			Guid g = typeof(_DUCCUMLEvents).GUID;
 			// The whole object depends on m_ConnectionPointContainer having been set before the
 			// first add_ call.
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			//创建事件数组
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
