@@ -53,11 +53,9 @@ namespace VelvaTro
 				// handler twice therefore creates two separate subscriptions. Each one needs its
 				// own remove call.
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// The cookie returned by Advise is the only way to Unadvise this sink later, so it
 				// is stored on the helper.
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// Only this event's delegate is set on the helper. Its other delegate fields stay
 				// null, so remove_ calls for other events skip it.
 				sinkHelper.m_RunTimeDoubleClickOnShapeDelegate = handler;
@@ -122,9 +120,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_RunTimeRButtonClickOnShapeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -168,9 +164,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ProcessKeysDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -214,9 +208,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnActivateCanvasDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -258,9 +250,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnCanvasDrawDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -302,9 +292,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DoStatusChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -346,9 +334,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DoCurrentValueChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -390,9 +376,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_GenHMIDataDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -434,9 +418,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterSizePointDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -478,9 +460,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveLinkPointDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -522,9 +502,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveCenterPointDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -566,9 +544,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveAnchorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -610,9 +586,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveSecondAnchorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -654,9 +628,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveThirdAnchorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -698,9 +670,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveFourAnchorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -742,9 +712,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterMoveFiveAnchorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -788,9 +756,7 @@ namespace VelvaTro
 					Init();
 				
 				_DUCCUMLEvents_SinkHelper sinkHelper = new _DUCCUMLEvents_SinkHelper();
-				int cookie; 
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie=cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterAddPointDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
