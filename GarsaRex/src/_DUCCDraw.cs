@@ -25,25 +25,20 @@ namespace GarsaRex
 		/// </summary>
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int AddRectShape(int xLeft, int xTop, int xRight, int xBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
+		int AddRectShape(int xLeft, int yTop, int xRight, int yBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
 
 		[DispId(4)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int AddTextShape(int xLeft, int xTop, int xRight, int xBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszText);
+		int AddTextShape(int xLeft, int yTop, int xRight, int yBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszText);
 
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int AddEllipseShape(int xLeft, int xTop, int xRight, int xBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
+		int AddEllipseShape(int xLeft, int yTop, int xRight, int yBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
 
 		[DispId(6)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int AddRoundRectShape(int xLeft, int xTop, int xRight, int xBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
+		int AddRoundRectShape(int xLeft, int yTop, int xRight, int yBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
 
-		/// <summary>
-		/// The y parameters are named yTop and yBottom here, while the three members above name the
-		/// same positions xTop and xBottom. Dispatch binds by position, so only the order of the
-		/// arguments matters.
-		/// </summary>
 		[DispId(7)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		int AddHyLinkShape(int xLeft, int yTop, int xRight, int yBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
@@ -78,7 +73,7 @@ namespace GarsaRex
 		/// </summary>
 		[DispId(12)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-		int AddCompositeShapeByFile(int xLeft, int xTop, int xRight, int xBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszFileName, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
+		int AddCompositeShapeByFile(int xLeft, int yTop, int xRight, int yBottom, [MarshalAs(UnmanagedType.BStr)][In] string lpszFileName, [MarshalAs(UnmanagedType.BStr)][In] string lpszCaption);
 
 		[DispId(13)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
