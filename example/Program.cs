@@ -15,7 +15,7 @@ namespace Example
 	{
 		public static void Main()
 		{
-			// 1. The print control's events, raised to handlers of their delegate types.
+			// The print control's events, raised to handlers of their delegate types.
 			_DUCCPrintEvents_BeforeShapeDropEventHandler onDrop = (sender, e) =>
 				Console.WriteLine("Print BeforeShapeDrop: shape {0} at {1},{2}", e.shape, e.x, e.y);
 			_DUCCPrintEvents_DoAfterEditTextEventHandler onEditText = (sender, e) =>
@@ -23,11 +23,11 @@ namespace Example
 			onDrop(null, new _DUCCPrintEvents_BeforeShapeDropEvent(7, 30, 40));
 			onEditText(null, new _DUCCPrintEvents_DoAfterEditTextEvent(7, "Total"));
 
-			// 2. The viewer's background context click.
+			// The viewer's background context click.
 			_DUCCViewerEvents_OnContextClickBackgroundEvent click = new _DUCCViewerEvents_OnContextClickBackgroundEvent(12, 34);
 			Console.WriteLine("Viewer OnContextClickBackground at {0},{1}", click.x, click.y);
 
-			// 3. The UML control's events, through the provider that the runtime creates for it.
+			// The UML control's events, through the provider that the runtime creates for it.
 			UmlControl uml = new UmlControl();
 			Type providerType = typeof(_DUCCUMLEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
 			_DUCCUMLEvents_Event events = (_DUCCUMLEvents_Event)Activator.CreateInstance(providerType,
@@ -47,7 +47,7 @@ namespace Example
 			events.remove_ProcessKeys(onKeys);
 			Console.WriteLine("UML sinks still advised: {0}", uml.AdvisedCount);
 
-			// 4. The drawing control, through _DUCCDraw.
+			// The drawing control, through _DUCCDraw.
 			_DUCCDraw draw = new DrawControl().Draw;
 			int box = draw.AddRectShape(10, 10, 110, 60, "Box");
 			int oval = draw.AddEllipseShape(200, 10, 260, 60, "Oval");
